@@ -552,7 +552,9 @@ namespace Garvavik {
         /// <param name="e">Parametro dell'evento RowRemoved</param>
         public static void aggiornaIndiciDopoCanecellaRigaTabella(DataGridView Tabella, DataGridViewRowsRemovedEventArgs e) {
             for(int i = e.RowIndex; i < Tabella.RowCount; i++)
-                Tabella.Rows[i].Cells[0].Value = int.Parse(Tabella.Rows[i].Cells[0].Value.ToString()) - 1;
+                // Sotto Mono la riga di inserimento resta senza numero
+                if(Tabella.Rows[i].Cells[0].Value != null)
+                    Tabella.Rows[i].Cells[0].Value = int.Parse(Tabella.Rows[i].Cells[0].Value.ToString()) - 1;
         }
 
         /// <summary>

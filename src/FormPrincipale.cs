@@ -275,9 +275,9 @@ namespace Garvavik
 					//Prima Apertura con un un solo file supportato nella CDirectory
 					NomeFile = Directory.GetFiles(".\\", "*" + GestioneEstensione.getEstensione()).
 						GetValue(0).ToString();
-					// Directory.GetFiles with ".\\" returns names prefixed with ".\", and those
-					// two characters are dropped here. For ".\mario.ext" this gives "mario.ext".
-					NomeFile = NomeFile.Remove(0, 2);
+					// Directory.GetFiles with ".\\" returns names prefixed with the folder (".\" on
+					// Windows, ".\/" under Mono), which is dropped here. For ".\mario.ext" this gives "mario.ext".
+					NomeFile = Path.GetFileName(NomeFile);
 					// Stripping the extension length yields the profile name, "mario".
 					NomeUtente = NomeFile.Remove(NomeFile.Length - GestioneEstensione.getEstensione().Length);
 					Risultato = MessageBox.Show("E' stato trovato un solo profilo esistente (" + NomeFile +
@@ -330,6 +330,9 @@ namespace Garvavik
 					
 					MFormUtente = new FormUtente();
 					MFormUtente.ShowDialog(this);
+					// The user is set before the lookup, so that the options of that profile are read.
+					// When no file exists, the typed name still becomes the current profile, and defaults are used.
+					setUtente(MFormUtente.getUtente());
 					
 					// The name typed in the dialog is looked up as a primary file first and then
 					// as a backup. See esisteFileAssociato.
@@ -364,9 +367,6 @@ namespace Garvavik
 						                MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					}
 					
-					// The user is set after the lookup. When no file exists, the typed name still
-					// becomes the current profile, and defaults are used.
-					setUtente(MFormUtente.getUtente());
 					MFormUtente.Dispose();
 				}
 			}
