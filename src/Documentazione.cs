@@ -142,11 +142,13 @@ namespace Garvavik
         }
 
         /// <summary>
-        /// Empty body: calling it shows nothing.
+        /// Explains the option that picks the mean of the counting exams, weighted or arithmetic, used
+        /// for the thesis presentation mark.
         /// </summary>
         public static void infoMediaEsamiPerCalcoloVotiPresentazioneAllaTesi()
         {
-
+            MessageBox.Show("Indica quale media degli esami che fanno media viene usata per calcolare il voto di presentazione alla tesi:\r\nla media ponderata ( voti pesati con i crediti ) oppure la media aritmetica."
+                , "Info su media per la presentazione alla tesi", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
 }
