@@ -23,7 +23,7 @@ namespace Garvavik.Tests
 
         const BindingFlags Tutti = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
-        public static string NuovaCartella()
+        public static void NuovaCartella()
         {
             string cartella = Path.Combine(Path.GetTempPath(), "garvavik-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(cartella);
@@ -34,7 +34,6 @@ namespace Garvavik.Tests
             FormPrincipale.setPassword(null);
             FormPrincipale.setUltimoPercorso(".\\");
             FormPrincipale.setModificatoDopoSalvataggio(false);
-            return cartella;
         }
 
         public static T Campo<T>(object oggetto, string nome)
@@ -42,9 +41,9 @@ namespace Garvavik.Tests
             return (T)oggetto.GetType().GetField(nome, Tutti).GetValue(oggetto);
         }
 
-        public static object Chiama(object oggetto, string metodo, params object[] argomenti)
+        public static void Chiama(object oggetto, string metodo, params object[] argomenti)
         {
-            return oggetto.GetType().GetMethod(metodo, Tutti).Invoke(oggetto, argomenti);
+            oggetto.GetType().GetMethod(metodo, Tutti).Invoke(oggetto, argomenti);
         }
 
         /// <summary>Salva le opzioni dell'utente corrente, senza ricerca degli aggiornamenti all'avvio.</summary>
@@ -72,19 +71,25 @@ namespace Garvavik.Tests
             }
         }
 
-        /// <summary>Scrive il profilo dell'utente corrente come lo salva il programma.</summary>
-        public static string Profilo(bool criptato, params string[][] esami)
+        /// <summary>
+        /// Scrive il profilo di un utente come lo salva il programma, con le sue opzioni (lode 1,
+        /// media ponderata, password se data).
+        /// </summary>
+        public static void Profilo(string utente, bool criptato, string password, params string[][] esami)
         {
-            string nomeFile = FormPrincipale.getUtente() + GestioneEstensione.getEstensione();
+            FormPrincipale.setUtente(utente);
+            FormPrincipale.setPassword(password);
+            Opzioni(criptato, password != null, 1, Media.TipoMedia.Ponderata);
             using (var principale = new FormPrincipale(new string[0]))
             {
                 var voti = Campo<DataGridView>(principale, "TabellaVoti");
                 var idoneita = Campo<DataGridView>(principale, "TabellaIdoneita");
                 Esami(voti, esami);
                 idoneita.Rows.Add(null, "Inglese", "3", "01/02/2024");
-                GestioneFile.salvaFile(nomeFile, voti, idoneita, "20", "27", "4", "1", criptato);
+                GestioneFile.salvaFile(utente + GestioneEstensione.getEstensione(), voti, idoneita, "20", "27", "4", "1", criptato);
             }
-            return nomeFile;
+            FormPrincipale.setUtente(null);
+            FormPrincipale.setPassword(null);
         }
     }
 

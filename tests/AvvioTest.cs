@@ -11,17 +11,6 @@ namespace Garvavik.Tests
         internal static readonly string[] Fisica = { "Fisica", "30 e lode", "9", "Sì", "20/06/2024" };
         internal static readonly string[] Storia = { "Storia", "18", "3", "No", "01/07/2024" };
 
-        /// <summary>Scrive il profilo di un utente, con le sue opzioni (lode 1, media ponderata).</summary>
-        internal static void Profilo(string utente, bool criptato, string password, params string[][] esami)
-        {
-            FormPrincipale.setUtente(utente);
-            FormPrincipale.setPassword(password);
-            Aiuto.Opzioni(criptato, password != null, 1, Media.TipoMedia.Ponderata);
-            Aiuto.Profilo(criptato, esami);
-            FormPrincipale.setUtente(null);
-            FormPrincipale.setPassword(null);
-        }
-
         /// <summary>Parte come il programma, con gli argomenti dati.</summary>
         internal static FormPrincipale Parti(params string[] argomenti)
         {
@@ -35,7 +24,7 @@ namespace Garvavik.Tests
         internal static FormPrincipale Avvia()
         {
             Aiuto.NuovaCartella();
-            Profilo("mario", false, null, Analisi, Fisica, Storia);
+            Aiuto.Profilo("mario", false, null, Analisi, Fisica, Storia);
             return Parti(Path.GetFullPath("mario.anm"));
         }
 
@@ -66,8 +55,8 @@ namespace Garvavik.Tests
         public void SenzaArgomentiChiedeIlNomeEPoiLaPasswordDelProfiloCriptato()
         {
             Aiuto.NuovaCartella();
-            Profilo("luigi", false, null, Storia);
-            Profilo("mario", true, "segreto", Analisi, Fisica);
+            Aiuto.Profilo("luigi", false, null, Storia);
+            Aiuto.Profilo("mario", true, "segreto", Analisi, Fisica);
 
             using (var risposte = new Risposte("mario", "abc", DialogResult.OK, DialogResult.Yes, "segreto"))
             using (var principale = Parti())
@@ -83,7 +72,7 @@ namespace Garvavik.Tests
         public void SenzaArgomentiOffreLUnicoProfiloTrovato()
         {
             Aiuto.NuovaCartella();
-            Profilo("mario", false, null, Analisi);
+            Aiuto.Profilo("mario", false, null, Analisi);
 
             using (var risposte = new Risposte(DialogResult.Yes))
             using (var principale = Parti())
@@ -98,7 +87,7 @@ namespace Garvavik.Tests
         public void UnProfiloConLaFirmaAlterataNonVieneCaricato()
         {
             Aiuto.NuovaCartella();
-            Profilo("mario", false, null, Analisi);
+            Aiuto.Profilo("mario", false, null, Analisi);
             File.WriteAllText("mario.anm", File.ReadAllText("mario.anm").Replace("\t24\t", "\t30\t"));
 
             using (var risposte = new Risposte())

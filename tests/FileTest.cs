@@ -46,7 +46,7 @@ namespace Garvavik.Tests
             Assert.Contains("Analisi I\t24\t6\tSì\t12/01/2024", File.ReadAllText("mario.anm"));
             Assert.True(GestioneFile.isFirmaMD5Valida("mario.anm"));
 
-            Profilo("mario", true, null, Analisi);
+            Aiuto.Profilo("mario", true, null, Analisi);
             Assert.DoesNotContain("Analisi", File.ReadAllText("mario.anm"));
             Assert.True(GestioneFile.isFirmaMD5Valida("mario.anm"));
         }
@@ -55,7 +55,7 @@ namespace Garvavik.Tests
         public void ApriRifiutaAltriFileEChiedeLaPassword()
         {
             Aiuto.NuovaCartella();
-            Profilo("mario", true, "segreto", Analisi, Fisica);
+            Aiuto.Profilo("mario", true, "segreto", Analisi, Fisica);
             File.WriteAllText("note.txt", "x");
             using (var principale = new FormPrincipale(new string[0]))
             {
