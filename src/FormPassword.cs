@@ -93,13 +93,8 @@ namespace Garvavik
                 // In caso di risposta negativa chiudo l'applicazione senza fare nulla
                 else
                 {
-                    // Chiudo due volte perchè la prima chiusura fa ricadere sulla seconda finestra attiva,
-                    // che è FormPrincipale, la quale va chiusa pure lei
-                    Form.ActiveForm.Close();
-                    // The second Close works only because closing FormPassword makes
-                    // FormPrincipale the active form. If no form is active at that moment,
-                    // ActiveForm is null.
-                    Form.ActiveForm.Close();
+                    // Chiudo la FormPassword
+                    Close();
 
                     // Chiudo la finestra principale
                     Application.Exit();

@@ -305,10 +305,10 @@ namespace Garvavik
 							                "Operazione annullata.", "File non supportato", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 						}
 						
-						// The update check runs only when the options enable it. Options must be
-						// loaded from the configuration file first, which is why
-						// caricaFileConfigurazione comes before this.
-						if (Opzioni.getCercaAggiornamenti() == true)
+						// The update check runs only when the options enable it and the program was not
+						// closed at the password prompt. Options must be loaded from the configuration
+						// file first, which is why caricaFileConfigurazione comes before this.
+						if (Opzioni.getCercaAggiornamenti() == true && !IsDisposed)
 							Aggiornamento.cercaAggiornamenti();
 						
 						Opzioni.Dispose();
@@ -354,7 +354,7 @@ namespace Garvavik
 							                "Operazione annullata.", "File non supportato", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 						}
 						
-						if (Opzioni.getCercaAggiornamenti() == true)
+						if (Opzioni.getCercaAggiornamenti() == true && !IsDisposed)
 							Aggiornamento.cercaAggiornamenti();
 						
 						Opzioni.Dispose();
@@ -385,11 +385,15 @@ namespace Garvavik
 					                "Operazione annullata.", "File non supportato", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
 				
-				if (Opzioni.getCercaAggiornamenti() == true)
+				if (Opzioni.getCercaAggiornamenti() == true && !IsDisposed)
 					Aggiornamento.cercaAggiornamenti();
 
 				Opzioni.Dispose();
 			}
+
+			// Se con la password errata l'applicazione è stata chiusa non faccio altro
+			if (IsDisposed)
+				return;
 
 			// From here on, the steps run in every branch. Row numbers are rebuilt after any load.
 			// The dirty flag is cleared because loading fills cells, and that fires the validation

@@ -158,6 +158,13 @@ namespace Garvavik
                 FormPassword _FormPassword = new FormPassword();
                 _FormPassword.ShowDialog();
                 _FormPassword.Dispose();
+
+                // Se con la password errata l'applicazione è stata chiusa non carico nulla
+                if (TabellaVoti.IsDisposed)
+                {
+                    SR.Close();
+                    return;
+                }
             }
 
             // Legge la quarta riga che non contiene informazioni

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -66,6 +67,33 @@ namespace Garvavik.Tests
                 Assert.Equal("Fisica", Voti(principale).Rows[1].Cells["NomeEsame"].Value);
                 Assert.True(File.Exists("mario.anmbck"));
             }
+        }
+
+        [Fact]
+        public void PasswordErrataENoChiedeDiUscire()
+        {
+            Aiuto.NuovaCartella();
+            Aiuto.Profilo("mario", true, "segreto", Analisi);
+
+            // Mono scrive su Console le eccezioni di Load
+            var console = Console.Out;
+            var eccezioni = new StringWriter();
+            Console.SetOut(eccezioni);
+            try
+            {
+                foreach (var esci in new[] { DialogResult.No, DialogResult.Yes })
+                    using (var risposte = new Risposte("abc", DialogResult.OK, DialogResult.No, esci))
+                    using (var principale = Parti(Path.GetFullPath("mario.anm")))
+                    {
+                        Assert.Equal(new[] { "Password", "Password errata", "Reinserire password ?", "Conferma uscita" }, risposte.Titoli);
+                        Assert.Equal(esci == DialogResult.Yes, principale.IsDisposed);
+                    }
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            Assert.Empty(eccezioni.ToString());
         }
 
         [Fact]
