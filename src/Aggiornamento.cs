@@ -5,7 +5,7 @@ using System.IO;
 
 namespace Garvavik {
     class Aggiornamento {
-        private static string UrlSito = "http://www.updates.example/";
+        private static string UrlSito = "https://www.updates.example/";
         private static string UrlDownload = UrlSito + "download.php?f=";
         private static string FileUltimaVersione = "ultima_versione.php?software=garvavik&version=" + Application.ProductVersion;
 
@@ -34,6 +34,7 @@ namespace Garvavik {
                         } catch(WebException exc) {
                             MessageBox.Show("Non è stato possibile scaricare l'aggiornamento.\r\n" + exc.Message, "Errore", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
+                        Scaricatore.Dispose();
                     }
                 }
             }
@@ -57,8 +58,9 @@ namespace Garvavik {
                     x = true;
                 }
             }
-            // Intercetta l'errore se non è possibile connettersi al sito del server per verificare se sono disponibili aggiornamenti.
-            catch(NullReferenceException) {
+            // Intercetta l'errore se non è possibile connettersi al sito del server per verificare se sono disponibili aggiornamenti,
+            // o se la versione ricevuta non è un numero.
+            catch(Exception exc) when(exc is NullReferenceException || exc is FormatException) {
                 UltimaVersione = "";
                 MessageBox.Show("Si è verificato un errore e quindi non è possibile\r\nverificare se ci sono aggiornamenti.\r\nRiprova più tardi.", "Impossibile aggiornare il programma", MessageBoxButtons.OK, MessageBoxIcon.Error);
             } catch(WebException exc) {
@@ -83,10 +85,13 @@ namespace Garvavik {
             int i = 0;
 
             while(i < vDefinitiva.Length) {
-                if(int.Parse(vAggiornamento[i]) > int.Parse(vDefinitiva[i])) {
+                // Una parte che manca nella versione aggiornata vale 0 (1.0 è 1.0.0)
+                int Parte = i < vAggiornamento.Length ? int.Parse(vAggiornamento[i]) : 0;
+
+                if(Parte > int.Parse(vDefinitiva[i])) {
                     risultato = 1;
                     break;
-                } else if(int.Parse(vAggiornamento[i]) < int.Parse(vDefinitiva[i])) {
+                } else if(Parte < int.Parse(vDefinitiva[i])) {
                     risultato = -1;
                     break;
                 }
