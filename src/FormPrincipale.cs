@@ -159,6 +159,10 @@ namespace Garvavik
 		/// handler prepends it when it creates a backup.
 		/// </summary>
 		private static string UltimoPercorso = ".\\";
+		/// <summary>
+		/// The profile file given on the command line, with its folder and extension, as Load opens it.
+		/// </summary>
+		private string FileArgomento = null;
 		
 		#endregion
 		
@@ -199,6 +203,7 @@ namespace Garvavik
 				// The profile name is the file name without the primary or backup extension, for
 				// example "mario".
 				setUtente(rimuoviEstensione(NomeFile));
+				FileArgomento = Arg[0];
 			}
 		}
 
@@ -375,8 +380,8 @@ namespace Garvavik
                 Opzioni = new FormOpzioni();
 				
 				GestioneFile.caricaFileConfigurazione(Opzioni);
-				if (GestioneFile.isFirmaMD5Valida(getUtente() + GestioneEstensione.getEstensione()) == true)
-					GestioneFile.caricaFile(getUtente() + GestioneEstensione.getEstensione(), Opzioni.getCriptaFile(),
+				if (GestioneFile.isFirmaMD5Valida(FileArgomento) == true)
+					GestioneFile.caricaFile(FileArgomento, Opzioni.getCriptaFile(),
 					                        TabellaVoti, TabellaIdoneita, txtNumeroEsamiCorsoLaurea,
 					                        txtMediaAspirataEsami, txtPuntiTesi, txtPuntiBonus);
 				else

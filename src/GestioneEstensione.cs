@@ -32,9 +32,11 @@ namespace Garvavik
 
         public static bool isAssociated(string extension)
         {
-            if (Registry.ClassesRoot.OpenSubKey(extension, false) == null)
+            RegistryKey Chiave = Registry.ClassesRoot.OpenSubKey(extension, false);
+            if (Chiave == null)
                 return false;
 
+            Chiave.Close();
             return true;
         }
 
@@ -63,10 +65,12 @@ namespace Garvavik
             AssKey.SetValue("", "\"" + PathEseguibile + "\\" + SoftwareClassName + ".exe\" \"%1\"");
 
             SoftKey = Registry.ClassesRoot.CreateSubKey(getEstensione());
+            SoftKey.SetValue("", SoftwareClassName + getEstensione());
             RegistryKey OpenWith = SoftKey.CreateSubKey("OpenWithList");
             OpenWith.SetValue("", SoftwareClassName + getEstensione());
 
             SoftKey = Registry.ClassesRoot.CreateSubKey(getEstensioneBackup());
+            SoftKey.SetValue("", SoftwareClassName + getEstensioneBackup());
             OpenWith = SoftKey.CreateSubKey("OpenWithList");
             OpenWith.SetValue("", SoftwareClassName + getEstensioneBackup());
 

@@ -37,6 +37,8 @@ namespace Garvavik.Tests
         [Fact]
         public void ConIlPercorsoCaricaIlProfiloERegistraLEstensione()
         {
+            // Il registro di Mono resta da un'esecuzione all'altra
+            Registry.ClassesRoot.DeleteSubKeyTree(".anm", false);
             using (var risposte = new Risposte())
             using (var principale = Avvia())
             {
@@ -49,7 +51,17 @@ namespace Garvavik.Tests
             }
             using (var comando = Registry.ClassesRoot.OpenSubKey(@"Garvavik.anm\shell\open\command"))
                 Assert.EndsWith("Garvavik.exe\" \"%1\"", (string)comando.GetValue(""));
+            using (var estensione = Registry.ClassesRoot.OpenSubKey(".anm"))
+                Assert.Equal("Garvavik.anm", estensione.GetValue(""));
             Assert.True(GestioneEstensione.isAssociated(".anmbck"));
+
+            // La copia di backup, da un'altra cartella con le opzioni
+            Directory.CreateDirectory("altra");
+            File.Move("mario.anm", "altra/mario.anmbck");
+            File.Move("mario.ini", "altra/mario.ini");
+            using (var risposte = new Risposte())
+            using (var principale = Parti(@".\altra\mario.anmbck"))
+                Assert.Equal("30 e lode", Voti(principale).Rows[1].Cells["VotoEsame"].Value);
         }
 
         [Fact]
