@@ -88,10 +88,10 @@ namespace Garvavik {
                             VotoMinimo = float.Parse(TabellaVoti.Rows[i].Cells["VotoEsame"].Value.ToString());
 
                         VotiSuperatiTotale += VotoMinimo;
+                        VotoAspiratoTotale += MediaAspirataEsami;
                     }
                 }
 
-                VotoAspiratoTotale = MediaAspirataEsami * NumeroEsamiSuperati;
                 VotoMinimo = VotoAspiratoTotale - VotiSuperatiTotale;
 
                 VotoAspirato = MediaAspirataEsami * NumeroEsamiDaSuperare;

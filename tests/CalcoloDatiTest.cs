@@ -23,8 +23,8 @@ namespace Garvavik.Tests
             Aiuto.Opzioni(false, false, 1, Media.TipoMedia.Aritmetica);
             var tabella = Tabella(Analisi, Fisica, Storia);
 
-            // 3 esami superati e 17 da superare per la media 27: (27*17 + 27*3 - (24 + 31)) / 17
-            Assert.Equal(485 / 17.0, CalcoloDati.aggiornaVotoMinimoDaAccettare(tabella, 3, 17, 18, 27, 1), 4);
+            // 17 esami da superare per la media 27, dei 3 superati fanno media i primi 2: (27*17 + 27*2 - (24 + 31)) / 17
+            Assert.Equal(458 / 17.0, CalcoloDati.aggiornaVotoMinimoDaAccettare(tabella, 3, 17, 18, 27, 1), 4);
             Assert.Equal(0, CalcoloDati.aggiornaVotoMinimoDaAccettare(tabella, 3, 17, 18, 17, 1));
         }
 
