@@ -179,7 +179,7 @@ namespace Garvavik
                     "\nCiò, impedisce il corretto funzionamento del programma che," +
                     "\npertanto, verrà chiuso.", "Dll non trovata", 
                     MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                Application.Exit();
+                Environment.Exit(1);
             }
 
             // The designer controls must exist before anything below reads or fills them.
@@ -543,7 +543,13 @@ namespace Garvavik
 					return;
 				
 				if (Risposta == DialogResult.Yes)
+				{
 					salvaToolStripMenuItem_Click(null, null);
+					
+					// Se il salvataggio è stato annullato i dati restano
+					if (isModificatoDopoSalvataggio() == true)
+						return;
+				}
 				else
 				{
 					MFormUtente = new FormUtente();
@@ -641,13 +647,12 @@ namespace Garvavik
 						// The old tables are cleared before loading, so rows from the previous
 						// profile are not mixed in.
 						CalcoloDati.inizializzaDati(TabellaVoti, TabellaIdoneita, BoxFrequenzaVoti,
-						                            txtNumeroEsamiCorsoLaurea, txtMediaAritmeticaEsami,
+						                            txtNumeroEsamiCorsoLaurea, txtMediaAspirataEsami,
 						                            txtPuntiTesi, txtPuntiBonus);
 						
 				        // Everything from the last dot is dropped, then the folder part. For
 				        // "C:\dati\mario.ext" the result is "mario".
 				        setUtente(f.FileName.Remove(f.FileName.LastIndexOf(".")).Remove(0, f.FileName.LastIndexOf("\\") + 1));
-				        setModificatoDopoSalvataggio(false);
 				        
 				        FMO = new FormOpzioni();
 						
@@ -656,6 +661,8 @@ namespace Garvavik
 				                                TabellaVoti, TabellaIdoneita, txtNumeroEsamiCorsoLaurea,
 						                        txtMediaAspirataEsami, txtPuntiTesi, txtPuntiBonus);
 				        FMO.Dispose();
+				        // Come all'avvio, il flag si azzera dopo il caricamento
+				        setModificatoDopoSalvataggio(false);
 				        
 				        aggiornaDatiFormResoconto();
 				        aggiornaDatiFormLaurea();
@@ -914,6 +921,9 @@ namespace Garvavik
 				
 				if (TabellaIdoneita.Rows[Riga].Cells[Colonna].Value != null)
 				{
+					//Conversione stringa da TextBox
+					TabellaIdoneita.Rows[Riga].Cells[Colonna].Value = TabellaIdoneita.Rows[Riga].Cells[Colonna].Value.ToString().Replace('.', ',');
+					
 					//Verifica Limiti
 					VerificaConversione = float.TryParse(TabellaIdoneita.Rows[Riga].Cells[Colonna].Value.ToString(), NumberStyles.AllowDecimalPoint, null, out Numero);
 					

@@ -20,6 +20,14 @@ namespace Garvavik.Tests
                 }
                 Assert.Equal(4, Voti(principale).RowCount);
 
+                // Sì, ma il salvataggio viene annullato: i dati restano
+                using (var risposte = new Risposte(DialogResult.Yes, DialogResult.Cancel))
+                {
+                    Aiuto.Chiama(principale, "nuovoFileToolStripMenuItem_Click", null, null);
+                    Assert.Equal(new[] { "Salva", "Save As" }, risposte.Titoli);
+                }
+                Assert.Equal(4, Voti(principale).RowCount);
+
                 using (var risposte = new Risposte(DialogResult.No, "luigi"))
                 {
                     Aiuto.Chiama(principale, "nuovoFileToolStripMenuItem_Click", null, null);
