@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 
@@ -415,18 +416,18 @@ namespace Garvavik
 
             // Se il valore è in formato valido allora aggiorno il valore del dato del voto,
             // altrimenti mando un messaggio di errore
-            if (float.TryParse(txtValoreLode.Text, out Valore))
+            if (float.TryParse(txtValoreLode.Text, NumberStyles.Float, new CultureInfo("it-IT"), out Valore))
                 setValoreLode(Valore);
             else
             {
                 // The text has already had every '.' replaced with ',' before float.TryParse,
-                // which reads it with the current culture. Empty or non-numeric text lands here.
+                // which reads it with ',' as the decimal mark. Empty or non-numeric text lands here.
                 MessageBox.Show("Devi inserire un numero",
                                 "Errore",
                                 MessageBoxButtons.OK,
                                 MessageBoxIcon.Error);
-                // Only the text is reset to "0". ValoreLode keeps its last valid value because
-                // setValoreLode is not called on this path.
+                // The text and the value are both reset to 0.
+                setValoreLode(0);
                 txtValoreLode.Text = "0";
             }
         }
