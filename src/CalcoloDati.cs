@@ -83,7 +83,7 @@ namespace Garvavik {
                         TabellaVoti.Rows[i].Cells["FaMediaEsame"].Value.ToString().CompareTo("Sì") == 0
                       ) {
                         if(TabellaVoti.Rows[i].Cells["VotoEsame"].Value.ToString().CompareTo("30 e lode") == 0)
-                            VotoMinimo = 30 + ValoreLode;
+                            VotoMinimo = getVotoMassimoEsame() + ValoreLode;
                         else
                             VotoMinimo = float.Parse(TabellaVoti.Rows[i].Cells["VotoEsame"].Value.ToString());
 
@@ -132,7 +132,7 @@ namespace Garvavik {
                         crediti = float.Parse(TabellaVoti.Rows[i].Cells["CFUEsame"].Value.ToString());
 
                         if(TabellaVoti.Rows[i].Cells["VotoEsame"].Value.ToString() == "30 e lode")
-                            votoMinimo = 30 + ValoreLode;
+                            votoMinimo = getVotoMassimoEsame() + ValoreLode;
                         else
                             votoMinimo = float.Parse(TabellaVoti.Rows[i].Cells["VotoEsame"].Value.ToString());
 
@@ -165,7 +165,7 @@ namespace Garvavik {
         /// Restituisce il voto di presentazione alla tesi.
         /// </returns>
         public static int aggiornaVotoPresentazioneTesi(float MediaPonderata) {
-            return (int)Math.Round((MediaPonderata * 110) / 30, 0, MidpointRounding.ToEven);
+            return (int)Math.Round((MediaPonderata * getVotoMassimoLaurea()) / getVotoMassimoEsame(), 0, MidpointRounding.ToEven);
         }
 
         /// <summary>

@@ -44,7 +44,7 @@ namespace Garvavik
                         TabellaVoti.Rows[NumeroRiga].Cells["VotoEsame"].Value.ToString() != "")
                     {
                         if(TabellaVoti.Rows[NumeroRiga].Cells["VotoEsame"].Value.ToString() == "30 e lode")
-                            Voto = 30 + ValoreLode;
+                            Voto = CalcoloDati.getVotoMassimoEsame() + ValoreLode;
                         else
                             Voto = Int32.Parse(TabellaVoti.Rows[NumeroRiga].Cells["VotoEsame"].Value.ToString());
 
