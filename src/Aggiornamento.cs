@@ -46,16 +46,16 @@ namespace Garvavik {
         /// <param name="UltimaVersione">Versione più aggiornata disponibile, vuota in caso di errore.</param>
         /// <returns>True se il programma è aggiornato, false altrimenti.</returns>
         private static bool isAggiornato(ref string UltimaVersione) {
-            bool x = true;
+            bool Aggiornato = true;
 
             // Preleva la versione più aggiornata del programma.
             try {
                 UltimaVersione = GestioneHTTP.makeHttpRequest(UrlSito + FileUltimaVersione, null, null, "Garvavik");
 
                 if(confrontoVersioni(UltimaVersione, Application.ProductVersion) > 0) {
-                    x = false;
+                    Aggiornato = false;
                 } else {
-                    x = true;
+                    Aggiornato = true;
                 }
             }
             // Intercetta l'errore se non è possibile connettersi al sito del server per verificare se sono disponibili aggiornamenti,
@@ -67,7 +67,7 @@ namespace Garvavik {
                 UltimaVersione = "";
                 MessageBox.Show("C'è stato un problema e quindi il programma non può verificare se ci sono aggiornamenti.\r\n" + exc.Message, "Impossibile aggiornare il programma", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            return x;
+            return Aggiornato;
         }
 
         /// <summary>

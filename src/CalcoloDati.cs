@@ -178,11 +178,7 @@ namespace Garvavik {
         /// Restituisce il totale dei crediti.
         /// </returns>
         public static float aggiornaTotaleCrediti(DataGridView TabellaVoti, DataGridView TabellaIdoneita) {
-            float TotaleCrediti = 0;
-
-            TotaleCrediti = contaCreditiEsami(TabellaVoti) + contaCreditiIdoneita(TabellaIdoneita);
-
-            return TotaleCrediti;
+            return contaCreditiEsami(TabellaVoti) + contaCreditiIdoneita(TabellaIdoneita);
         }
 
         /// <summary>
@@ -424,11 +420,7 @@ namespace Garvavik {
         /// Restituisce il numero di esami superati.
         /// </returns>
         public static int aggiornaNumeroEsamiSuperati(DataGridView TabellaVoti, DataGridView TabellaIdoneita) {
-            int NumeroEsamiSuperati = 0;
-
-            NumeroEsamiSuperati = contaNumeroEsamiSuperati(TabellaVoti) + contaNumeroIdoneitaSuperate(TabellaIdoneita);
-
-            return NumeroEsamiSuperati;
+            return contaNumeroEsamiSuperati(TabellaVoti) + contaNumeroIdoneitaSuperate(TabellaIdoneita);
         }
 
         /// <summary>

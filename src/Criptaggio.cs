@@ -25,9 +25,7 @@ namespace Garvavik {
 
             byte[] DatiGrezzi = Encoding.UTF8.GetBytes(Oggetto.ToString());
             byte[] DatiCodificati = Rijndael.CreateEncryptor().TransformFinalBlock(DatiGrezzi, 0, DatiGrezzi.Length);
-            string DatiDaSalvare = Convert.ToBase64String(DatiCodificati);
-
-            return DatiDaSalvare;
+            return Convert.ToBase64String(DatiCodificati);
         }
 
         /// <summary>
@@ -54,9 +52,7 @@ namespace Garvavik {
 
                     byte[] DatiCodificati = Convert.FromBase64String(Oggetto.ToString());
                     byte[] DatiDecodificati = Rijndael.CreateDecryptor().TransformFinalBlock(DatiCodificati, 0, DatiCodificati.Length);
-                    string Stringa = Encoding.UTF8.GetString(DatiDecodificati);
-
-                    return Stringa;
+                    return Encoding.UTF8.GetString(DatiDecodificati);
                 } catch(Exception) {
                     return "";
                 }

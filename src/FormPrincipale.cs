@@ -709,7 +709,6 @@ namespace Garvavik
 			// change made in it can be detected afterwards.
 			bool CriptaFileAttuale = FMO.getCriptaFile();
 			bool SalvaConPasswordAttuale = FMO.getSalvaConPassword();
-			CriptaFileAttuale = FMO.getCriptaFile();
 			
 			FMO.ShowDialog(this);
 			
